@@ -14,15 +14,11 @@ namespace java.io
         public FileNotFoundException(string message) : base(message) { }
     }
 
-    public class File
+    public class File(string pathname)
     {
-        private readonly string path;
-
-        public File(string pathname) => path = pathname;
-
         internal T Open<T>(Func<string, T> open)
         {
-            try { return open(path); }
+            try { return open(pathname); }
             catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
             {
                 throw new FileNotFoundException(e.Message);
@@ -30,11 +26,9 @@ namespace java.io
         }
     }
 
-    public class PrintWriter
+    public class PrintWriter(string fileName)
     {
-        private readonly StreamWriter writer;
-
-        public PrintWriter(string fileName) => writer = new File(fileName).Open(path => new StreamWriter(path));
+        private readonly StreamWriter writer = new File(fileName).Open(path => new StreamWriter(path));
 
         public void println(int x) => writer.WriteLine(x);
         public void close() => writer.Close();
@@ -43,15 +37,14 @@ namespace java.io
 
 namespace java.util
 {
-    public class Scanner
+    public class Scanner(java.io.File source)
     {
-        private readonly string[] tokens;
+        private readonly string[] tokens =
+            source.Open(System.IO.File.ReadAllText).Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
         private int next;
-
-        public Scanner(java.io.File source) =>
-            tokens = source.Open(System.IO.File.ReadAllText).Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
 
         public bool hasNextInt() => next < tokens.Length && int.TryParse(tokens[next], out _);
         public int nextInt() => int.Parse(tokens[next++]);
+        public void close() { }
     }
 }
