@@ -41,7 +41,7 @@ namespace components
            int QtyIntegers;
             QtyIntegers = 0;
            
-            // Holds at most 100 values; the count of values read indexes into it.
+            // Grows as values are read; the count of values read indexes into it.
             int[] IntArray = new int[100];
           StringList ModifiedFile = new StringList();
           String InputFile = config.getInputFile();
@@ -54,17 +54,20 @@ namespace components
               // file are ignored.
               while(scnr.hasNextInt()) 
               {
+                    if (QtyIntegers == IntArray.Length) Array.Resize(ref IntArray, 2 * QtyIntegers);
                     IntArray[QtyIntegers] = scnr.nextInt();
                     QtyIntegers++;
               }
+              scnr.close();
           } catch(FileNotFoundException OutputError) {
               Logger.Info(OutputError);
+              throw;
           }
         
         
           try {
             java.io.PrintWriter writer = new java.io.PrintWriter(OutputFile);
-            int[] IntArray2 = new int[100];
+            int[] IntArray2 = new int[QtyIntegers];
             
             for (int i = 0; i < QtyIntegers; i++)
             {
@@ -87,6 +90,7 @@ namespace components
             
           } catch(FileNotFoundException OutputError) {
               Logger.Info(OutputError);
+              throw;
           }
       }
     }

@@ -30,21 +30,17 @@ namespace components
             Run("in.txt", "out.txt");
             Assert.Equal("6\n-2\n11\n", File.ReadAllText(folder + "out.txt"));
             Assert.Equal(new[] { "6", "-2", "11" }, (IEnumerable<string>)stored["Contents"]);
+            File.WriteAllText(folder + "in.txt", string.Join(" ", new int[101]));
+            Run("in.txt", "out.txt");
+            Assert.Equal(101, File.ReadAllLines(folder + "out.txt").Length);
         }
 
         [Fact]
-        public void MissingInputWritesAndStoresNothing()
+        public void InputOrOutputThatCannotBeOpenedThrowsAndStoresNothing()
         {
-            Run("missing.txt", "out.txt");
-            Assert.Equal("", File.ReadAllText(folder + "out.txt"));
-            Assert.Empty((IEnumerable<string>)stored["Contents"]);
-        }
-
-        [Fact]
-        public void OutputThatCannotBeCreatedStoresNothing()
-        {
+            Assert.Throws<java.io.FileNotFoundException>(() => Run("missing.txt", "out.txt"));
             File.WriteAllText(folder + "in.txt", "1");
-            Run("in.txt", "missing/out.txt");
+            Assert.Throws<java.io.FileNotFoundException>(() => Run("in.txt", "missing/out.txt"));
             Assert.Empty(stored);
         }
     }
