@@ -59,8 +59,8 @@ namespace components
                     QtyIntegers++;
               }
               scnr.close();
-          } catch(FileNotFoundException OutputError) {
-              Logger.Info(OutputError);
+          } catch(FileNotFoundException InputError) {
+              Logger.Info(InputError);
               throw;
           }
         
