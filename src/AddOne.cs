@@ -38,8 +38,7 @@ namespace components
         {
             
             Logger.Trace("Beginning file reader");
-           int QtyIntegers;
-            QtyIntegers = 0;
+           int QtyIntegers = 0;
            
             // Grows as values are read; the count of values read indexes into it.
             int[] IntArray = new int[100];
@@ -75,8 +74,7 @@ namespace components
                 // Each value is one more than the number at the same position in the input.
                 IntArray2[i] = (IntArray[i] + 1);
                 
-                string strValue = (IntArray2[i]).ToString();
-                ModifiedFile.Add(strValue);
+                ModifiedFile.Add(IntArray2[i].ToString());
                 // The file gets one number per line, in the same order as the stored text list.
                 writer.println(IntArray2[i]);
               
