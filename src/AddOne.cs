@@ -14,7 +14,7 @@ namespace components
     
     [Component(Name = "Add One", 
     Description = "Reads integers from text file, adds one to each of those integers, and saves this to a new text file.", Author = "Miverio", Version = "1.0",
-    ConfigurationType = (typeof(Config)))]
+    ConfigurationType = typeof(Config))]
     [IOSpec(IOType = TraceLabSDK.IOSpecType.Output, Name = "Contents", DataType = typeof(StringList))]
     [Tag("File Reader")]
     
@@ -72,7 +72,7 @@ namespace components
             {
                 
                 // Each value is one more than the number at the same position in the input.
-                IntArray2[i] = (IntArray[i] + 1);
+                IntArray2[i] = IntArray[i] + 1;
                 
                 ModifiedFile.Add(IntArray2[i].ToString());
                 // The file gets one number per line, in the same order as the stored text list.
